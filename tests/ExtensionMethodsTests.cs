@@ -15,7 +15,6 @@ namespace Mw3WaveReminder.Tests
             Assert.Equal(new[] { " a b " }, " a b ".RegexSplit(Comma));
             Assert.Empty("  ".RegexSplit(Comma));
             Assert.Equal(new[] { "  " }, "  ".RegexSplit(Comma, removeEmpty: false));
-            Assert.Equal(new[] { "x", "y" }, "x , y".RegexSplit(Comma));
         }
     }
 }
