@@ -45,9 +45,8 @@ namespace Mw3WaveReminder
             // Grab the tail end of the string
             var lastMatch = matches[matches.Count - 1];
             // The tail is empty when the last match ends the string.
-            var lastChar = lastMatch.Index + lastMatch.Length;
             var trailingTextStart = lastMatch.Index + lastMatch.Length;
-            var trailingTextLength = text.Length - lastChar;
+            var trailingTextLength = text.Length - trailingTextStart;
             var trailingText = text.Substring(trailingTextStart, trailingTextLength);
 
             if (removeEmpty && string.IsNullOrWhiteSpace(trailingText))
