@@ -43,11 +43,11 @@ namespace Mw3WaveReminder
                 tiers = (Tier[])deserializer.Deserialize(ms);
             }
 
-            foreach (var group in tiers)
+            foreach (var tier in tiers)
             {
                 // Maps holds comma-separated names. The list box is sorted, so names show
                 // alphabetically rather than grouped by tier.
-                var maps = group.Maps.RegexSplit(@"\s*,\s*");
+                var maps = tier.Maps.RegexSplit(@"\s*,\s*");
                 listBoxMaps.Items.AddRange(maps);
             }
 
