@@ -130,11 +130,11 @@ namespace Mw3WaveReminder
         public string Maps { get; set; }
         public string WaveSummary { get; set; }
 
-        public Tier(string name, string maps, string description)
+        public Tier(string name, string maps, string waveSummary)
         {
             Name = name;
             Maps = maps;
-            WaveSummary = description;
+            WaveSummary = waveSummary;
         }
 
         /// <summary>
